@@ -1,0 +1,12 @@
+using Windows.UI.Xaml.Media.Imaging;
+
+namespace Ch9RSS_Universal.HTMLHelpers
+{
+    public class CSSValues
+    {
+        public CSSValues()
+        {
+
+        }
+    }
+}
