@@ -23,6 +23,7 @@ namespace Ch9RSS_WP8.Services
 
         public SavedDataService()
         {
+            ApplicationData.Current.DataChanged += Current_DataChanged;
 
             if (isServiceRemoteEnabled == true)
             {
