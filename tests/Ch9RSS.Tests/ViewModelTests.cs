@@ -105,6 +105,10 @@ namespace Ch9RSS.Tests
             await section.LoadSelectedSeries(hub.SeriesItems[1]);
             Assert.Equal(new[] { "featured-002", "xaml-002" }, section.SeriesItems.Select(i => i.guid));
 
+            await Assert.ThrowsAsync<NullReferenceException>(() => section.LoadSelectedSeries(null));
+            Assert.Null(section.SelectedSeries);
+            Assert.Equal(2, section.SeriesItems.Count); // a null series leaves the old items listed
+
             section.ClearSelectedSeries();
             Assert.Empty(section.SeriesItems);
             Assert.Null(section.SelectedSeries);
