@@ -12,7 +12,7 @@ using System.Threading.Tasks;
 
 namespace FeedServer
 {
-    public class FeedServer : IDisposable
+    public class FeedServer
     {
         private readonly TcpListener listener;
         private readonly string folder;
@@ -41,7 +41,7 @@ namespace FeedServer
                 }
                 catch (Exception)
                 {
-                    return; // stopped
+                    return; // the listener failed: serve no more
                 }
                 Serve(client);
             }
@@ -88,11 +88,6 @@ namespace FeedServer
                     Served?.Invoke("failed: " + ex.Message);
                 }
             }
-        }
-
-        public void Dispose()
-        {
-            listener.Stop();
         }
     }
 }
