@@ -21,6 +21,9 @@ namespace Ch9RSS_WP8.Services
         protected string localSessionFile = "localSessions.json";
         protected string roamingSessionsFile = "roamingSessions.json";
 
+        // The constructor's load: saves and LoadSavedData wait for it, so it can't replace a newer list
+        private Task initialLoad;
+
         public SavedDataService()
         {
             ApplicationData.Current.DataChanged += Current_DataChanged;
@@ -28,11 +31,11 @@ namespace Ch9RSS_WP8.Services
             if (isServiceRemoteEnabled == true)
             {
                 // Grab saved sessions
-                LoadRoamingSessions(roamingSessionsFile);
+                initialLoad = LoadRoamingSessions(roamingSessionsFile);
             }
             else // local
             {
-                LoadLocalSessions(localSessionFile);
+                initialLoad = LoadLocalSessions(localSessionFile);
             }
 
         }
@@ -44,6 +47,7 @@ namespace Ch9RSS_WP8.Services
 
         public async Task<List<Ch9Item>> LoadSavedData()
         {
+            await initialLoad;
             if (isServiceRemoteEnabled) // If the App service is remote enabled
             {
                 if (RoamingSessions == null)
@@ -88,6 +92,7 @@ namespace Ch9RSS_WP8.Services
 
         public async Task<bool> SaveLocalSession(Ch9Item item)
         {
+            await initialLoad;
             if (LocalSessions == null)
                 LocalSessions = new List<Ch9Item>();
 
@@ -141,7 +146,7 @@ namespace Ch9RSS_WP8.Services
 
                 return (session != null);
             }
-            else if (LocalSessions != null)
+            else if (!isServiceRemoteEnabled && LocalSessions != null)
             {
                 Ch9Item session = LocalSessions.Where(ch9 => ch9.guid == thisSession.guid).FirstOrDefault();
 

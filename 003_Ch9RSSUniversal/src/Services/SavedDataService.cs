@@ -31,6 +31,9 @@ namespace Ch9RSS_Universal.Services
         protected string localSessionFile;
         protected string roamingSessionsFile;
 
+        // The constructor's load: saves and LoadSavedData wait for it, so it can't replace a newer list
+        private Task initialLoad;
+
 #endregion
 
 #region constructor
@@ -47,11 +50,11 @@ namespace Ch9RSS_Universal.Services
             {
                 // If enabled load that data
                 // Any changes will trigger the handler
-                LoadRoamingSessions(roamingSessionsFile);
+                initialLoad = LoadRoamingSessions(roamingSessionsFile);
             }
             else
             {
-                LoadLocalSessions(localSessionFile);
+                initialLoad = LoadLocalSessions(localSessionFile);
             }
         }
 
@@ -70,6 +73,7 @@ namespace Ch9RSS_Universal.Services
         /// <returns><c>List<Ch9Item></c> the list of sessions</returns>
         public async Task<List<Ch9Item>> LoadSavedData()
         {
+            await initialLoad;
             if (isServiceRemoteEnabled)
             {
                 if (RoamingSessions == null)
@@ -101,6 +105,7 @@ namespace Ch9RSS_Universal.Services
 
         public async Task<bool> SaveLocalSession(Ch9Item item)
         {
+            await initialLoad;
             if (LocalSessions == null)
                 LocalSessions = new List<Ch9Item>();
 
@@ -155,7 +160,7 @@ namespace Ch9RSS_Universal.Services
                 Ch9Item result = RoamingSessions.FirstOrDefault(ch9 => ch9.guid == thisSession.guid);
                 return result == null ? false : true;
             }
-            else if (LocalSessions != null)
+            else if (!isServiceRemoteEnabled && LocalSessions != null)
             {
                 Ch9Item result = LocalSessions.FirstOrDefault(ch9 => ch9.guid == thisSession.guid);
                 return result == null ? false : true;
