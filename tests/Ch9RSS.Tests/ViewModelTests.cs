@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Ch9_Portable.Models;
 using Ch9_Portable.Services;
@@ -55,6 +56,35 @@ namespace Ch9RSS.Tests
             Assert.Equal("cloud-006", hub.RecentlyViewed.Single().guid);
         }
 
+        private class FeedSite : Ch9RssService
+        {
+            public static string Address { get { return baseUrl; } set { baseUrl = value; } }
+        }
+
+        [Fact]
+        public async Task HubLoadWithNoFeedsLeavesTheListsEmptyAndRaisesNothing()
+        {
+            var errors = new List<Exception>();
+            EventHandler<UnobservedTaskExceptionEventArgs> unobserved = (s, e) => errors.Add(e.Exception);
+            TaskScheduler.UnobservedTaskException += unobserved;
+            string address = FeedSite.Address;
+            FeedSite.Address = address + "None/"; // the loads take their addresses before they await
+            await hub.LoadInitialData(store);
+            FeedSite.Address = address;
+
+            for (int i = 0; i < 20 && errors.Count == 0; i++)
+            {
+                Thread.Sleep(100);
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            }
+            TaskScheduler.UnobservedTaskException -= unobserved;
+            Assert.Empty(errors);
+            Assert.Empty(hub.FeaturedItems);
+            Assert.Empty(hub.SeriesItems);
+            Assert.Empty(hub.ShowItems);
+        }
+
         [Fact]
         public async Task FeatureLimitCountKeepsTheFirstItemsOrCopiesAll()
         {
@@ -104,6 +134,9 @@ namespace Ch9RSS.Tests
 
             await section.LoadSelectedSeries(hub.SeriesItems[1]);
             Assert.Equal(new[] { "featured-002", "xaml-002" }, section.SeriesItems.Select(i => i.guid));
+
+            await section.LoadSelectedSeries(new Ch9Item { feed = "http://channel9.msdn.com/Series/None/RSS" });
+            Assert.Equal(2, section.SeriesItems.Count); // a failed fetch leaves the old items listed
 
             await Assert.ThrowsAsync<NullReferenceException>(() => section.LoadSelectedSeries(null));
             Assert.Null(section.SelectedSeries);

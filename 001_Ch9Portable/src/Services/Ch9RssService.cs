@@ -77,15 +77,17 @@ namespace Ch9_Portable.Services
         {
             try
             {
-                HttpClient client = new HttpClient();
-                Debug.WriteLine(ch9RSS);
-                string contentString = await client.GetStringAsync(ch9RSS);
-                StringReader sr = new StringReader(contentString);
-                XmlSerializer x = new XmlSerializer(typeof(Ch9Rss));
-                var xmlReader = XmlReader.Create(sr);
-                Ch9Rss ch9Rss = (Ch9Rss)x.Deserialize(xmlReader);
+                using (HttpClient client = new HttpClient())
+                {
+                    Debug.WriteLine(ch9RSS);
+                    string contentString = await client.GetStringAsync(ch9RSS);
+                    StringReader sr = new StringReader(contentString);
+                    XmlSerializer x = new XmlSerializer(typeof(Ch9Rss));
+                    var xmlReader = XmlReader.Create(sr);
+                    Ch9Rss ch9Rss = (Ch9Rss)x.Deserialize(xmlReader);
 
-                return ch9Rss;
+                    return ch9Rss;
+                }
             }
             catch (Exception ex)
             {

@@ -85,6 +85,8 @@ namespace Ch9_Portable.ViewModels
 		private async Task LoadFeatured()
 		{			
 			Ch9Rss feedData = await Ch9RssService.GetFeaturedShowsAsync();
+			if (feedData == null)
+				return;
 			int count = 0;
 			foreach(Ch9Item item in feedData.channel.items)
 			{
@@ -100,6 +102,8 @@ namespace Ch9_Portable.ViewModels
  		private async Task LoadSeries()
 		{			
 			Ch9Rss feedData = await Ch9RssService.GetSeriesListAsync();						
+			if (feedData == null)
+				return;
 			foreach(Ch9Item item in feedData.channel.items)
 			{
                 item.Type = Ch9ItemType.Series;
@@ -109,6 +113,8 @@ namespace Ch9_Portable.ViewModels
  		private async Task LoadShows()
 		{			
 			Ch9Rss feedData = await Ch9RssService.GetShowListAsync();						
+			if (feedData == null)
+				return;
 			foreach(Ch9Item item in feedData.channel.items)
 			{
                 item.Type = Ch9ItemType.Show;
@@ -154,7 +160,7 @@ namespace Ch9_Portable.ViewModels
 
         public async Task ReloadRecentData()
         {
-            LoadSavedData();
+            await LoadSavedData();
         }
 
         private int _featureLimitCount = 10;

@@ -45,12 +45,14 @@ namespace Ch9_Portable.ViewModels
         /// <summary>
         /// Sets SelectedSeries before the await, so bindings show the choice at once, and a null
         /// series throws on its feed. Old items stay listed until the feed arrives, and remain if
-        /// the fetch throws.
+        /// the fetch fails.
         /// </summary>
         public async Task LoadSelectedSeries(Ch9Item series)
         {
             SelectedSeries = series;
             Ch9Rss presentation = await Ch9RssService.GetSeriesAsync(SelectedSeries.feed);
+            if (presentation == null)
+                return;
             // Clears and refills the same collection rather than replacing it, so bound lists keep
             // their handler and see every change.
             SeriesItems.Clear();
