@@ -104,9 +104,7 @@ namespace Ch9RSS_Universal
         /// <param name="e"> RoutedEventArgs </param>
         private void MediaOpened(object sender, RoutedEventArgs e)
         {
-            TimeSpan Ch10lol = this.viewModel.Ch9Post.LatestViewTime;
-            double Thwarted = Ch10lol.TotalSeconds;
-            if (Thwarted != 0)
+            if (this.viewModel.Ch9Post.LatestViewTime.TotalSeconds != 0)
             {
                 this.sidePlayer.Position = this.viewModel.Ch9Post.LatestViewTime;
             }
