@@ -66,7 +66,7 @@ namespace Ch9RSS_Universal
             WebViewNavigationStartingEventArgs args) {
             if (args.Uri != null) {
                 args.Cancel = true;
-                var success = Launcher.LaunchUriAsync(args.Uri);
+                Launcher.LaunchUriAsync(args.Uri);
             }
         }
 
