@@ -13,8 +13,8 @@ using Xunit;
 namespace Ch9RSS.Tests
 {
     /// <summary>
-    /// The hub, section and item jobs through the app's view models, fed by the feed stand-in and
-    /// stored by the app's SavedDataService, joined as App joins them.
+    /// What the hub, section and item pages do, through the app's view models, fed by the feed
+    /// stand-in and stored by the app's SavedDataService, joined as App joins them.
     /// </summary>
     public class ViewModelTests : TempWorkingDirectory
     {
